@@ -1,0 +1,8 @@
+namespace Dorvaren.Rcl.Machine
+{
+	public enum LoggerState
+	{
+		Disabled,
+		Enabled
+	}
+}
