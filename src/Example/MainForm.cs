@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using Dorvaren.Rcl.Machine;
-using Dorvaren.Rcl.Machine.Debugger;
 using Dorvaren.Rcl.Machine.Logging;
 
 namespace Example
